@@ -304,6 +304,7 @@ namespace Telmenex
             this.projname.Name = "projname";
             this.projname.Size = new System.Drawing.Size(100, 20);
             this.projname.TabIndex = 20;
+            this.projname.MouseEnter += new System.EventHandler(this.projname_MouseEnter);
             // 
             // button3
             // 
@@ -668,7 +669,7 @@ namespace Telmenex
         private void button3_Click(object sender, EventArgs e)
         {
            
-            if (cost.Text != null)
+            if (cost.Text != "")
             {
                 try
                 {
