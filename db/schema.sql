@@ -1,0 +1,59 @@
+-- The tables that src/Data.designer.cs maps, for SQL Server and for the stand-in in stubs/,
+-- with two sample employees.
+CREATE TABLE EMPDETAILS (
+    EMPID varchar(5) NOT NULL PRIMARY KEY,
+    EMPNAME varchar(45) NOT NULL,
+    SEX varchar(6) NOT NULL,
+    AGE int NOT NULL,
+    ADDRESS text NOT NULL,
+    DEPTID varchar(5) NOT NULL,
+    RANK varchar(20) NOT NULL,
+    MYNOTE text NULL,
+    DOJ datetime NOT NULL,
+    EMPROG int NULL,
+    SALARY int NOT NULL,
+    CONTACTS varchar(12) NOT NULL,
+    CUSTOMDETAILS text NULL,
+    PHOTO image NOT NULL,
+    PASSWORD text NOT NULL,
+    PROJNAME varchar(40) NULL,
+    PROJID varchar(5) NULL,
+    TAG varchar(3) NOT NULL
+);
+
+CREATE TABLE project (
+    PROJID varchar(5) NOT NULL PRIMARY KEY,
+    PROJNAME varchar(40) NOT NULL,
+    PROJECTPROG int NOT NULL,
+    STARTDATE datetime NOT NULL,
+    ENDDATE datetime NULL
+);
+
+CREATE TABLE salary (
+    EMPID varchar(5) NOT NULL PRIMARY KEY REFERENCES EMPDETAILS (EMPID),
+    EMPNAME varchar(45) NOT NULL,
+    HRA int NOT NULL,
+    TA int NOT NULL,
+    DA int NOT NULL,
+    CURRENTSALARY int NOT NULL,
+    COST_OF_EMP_TO_FIRM int NULL
+);
+
+INSERT INTO project (PROJID, PROJNAME, PROJECTPROG, STARTDATE, ENDDATE)
+VALUES ('P01', 'Payroll', 40, '20080101', NULL);
+
+INSERT INTO EMPDETAILS (EMPID, EMPNAME, SEX, AGE, ADDRESS, DEPTID, RANK, MYNOTE, DOJ, EMPROG, SALARY,
+    CONTACTS, CUSTOMDETAILS, PHOTO, PASSWORD, PROJNAME, PROJID, TAG)
+VALUES ('E001', 'Arun Mehta', 'male', 31, '12 Park Street', 'D01', 'Engineer', NULL, '20050601', 60, 50000,
+    '9800000001', NULL, CAST('' AS varbinary(1)), 'changeme', 'Payroll', 'P01', 'EMP');
+
+INSERT INTO EMPDETAILS (EMPID, EMPNAME, SEX, AGE, ADDRESS, DEPTID, RANK, MYNOTE, DOJ, EMPROG, SALARY,
+    CONTACTS, CUSTOMDETAILS, PHOTO, PASSWORD, PROJNAME, PROJID, TAG)
+VALUES ('E002', 'Priya Nair', 'female', 28, '4 Lake Road', 'D01', 'Analyst', NULL, '20070315', 75, 60000,
+    '9800000002', NULL, CAST('' AS varbinary(1)), 'changeme', 'Payroll', 'P01', 'EMP');
+
+INSERT INTO salary (EMPID, EMPNAME, HRA, TA, DA, CURRENTSALARY, COST_OF_EMP_TO_FIRM)
+VALUES ('E001', 'Arun Mehta', 2000, 500, 100, 50000, NULL);
+
+INSERT INTO salary (EMPID, EMPNAME, HRA, TA, DA, CURRENTSALARY, COST_OF_EMP_TO_FIRM)
+VALUES ('E002', 'Priya Nair', 2500, 600, 120, 60000, NULL);
