@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Telmenex;
 using Xunit;
@@ -49,6 +50,25 @@ namespace Enterprise.Tests
             Assert.Contains(" is Rs.8666.08\n", UI.Get<RichTextBox>(form, "richTextBox1").Text);
             UI.Click(UI.Get<Panel>(form, "panel2"));
             Assert.False(slip.Visible);
+        }
+
+        [Fact]
+        public void SaveWritesThePaySlip()
+        {
+            GetResult("50000", "male");
+            UI.Click(UI.Get<Panel>(form, "qwe"));
+            var dialog = UI.Get<SaveFileDialog>(form, "saveFileDialog1");
+            string path = Path.Combine(Environment.CurrentDirectory, "slip.rtf");
+            string message = UI.MessageOf(() => UI.Click(UI.Get<Panel>(form, "save")), () =>
+            {
+                if (UI.Get<Form>(dialog, "form").Visible)
+                {
+                    UI.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    UI.Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            });
+            Assert.Equal("File Write Successful", message);
+            Assert.Equal(UI.Get<RichTextBox>(form, "richTextBox1").Text, File.ReadAllText(path));
         }
 
         [Theory]

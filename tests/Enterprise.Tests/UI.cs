@@ -40,7 +40,10 @@ namespace Enterprise.Tests
 
         public static T Get<T>(object form, string field)
         {
-            return (T)form.GetType().GetField(field, Any).GetValue(form);
+            Type type = form.GetType();
+            while (type.GetField(field, Any) == null)
+                type = type.BaseType;
+            return (T)type.GetField(field, Any).GetValue(form);
         }
 
         public static void Click(Control control)
@@ -54,14 +57,19 @@ namespace Enterprise.Tests
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
         }
 
-        /// <summary>Runs the action, closes the message box it shows and returns its text.</summary>
-        public static string MessageOf(Action action)
+        /// <summary>
+        /// Runs the action, closes the message box it shows and returns its text. Another modal
+        /// dialog is answered by the given handler, which is called while the action runs.
+        /// </summary>
+        public static string MessageOf(Action action, Action answer = null)
         {
             string text = null;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
+                    if (answer != null)
+                        answer();
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         text = (string)box.GetType().GetField("msgbox_text", Any).GetValue(box);
