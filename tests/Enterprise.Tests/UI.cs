@@ -41,9 +41,10 @@ namespace Enterprise.Tests
         public static T Get<T>(object form, string field)
         {
             Type type = form.GetType();
-            while (type.GetField(field, Any) == null)
+            FieldInfo info;
+            while ((info = type.GetField(field, Any)) == null)
                 type = type.BaseType;
-            return (T)type.GetField(field, Any).GetValue(form);
+            return (T)info.GetValue(form);
         }
 
         public static void Click(Control control)
@@ -72,7 +73,7 @@ namespace Enterprise.Tests
                         answer();
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
-                        text = (string)box.GetType().GetField("msgbox_text", Any).GetValue(box);
+                        text = Get<string>(box, "msgbox_text");
                         box.Close();
                     }
                 };
