@@ -425,13 +425,12 @@ namespace Telmenex
                 double frmproftotal = 0.13 * month;
                 pfirm.Text = frmproftotal.ToString();
                 double taxamt = 0;
-                // Only the exact spellings in all lower or all upper case match. Any other text,
-                // such as "Male", leaves tax at 0.
-                if (textBox1.Text == "male" || textBox1.Text == "MALE")
+                // "male" and "female" match in any case. Any other text leaves tax at 0.
+                if (textBox1.Text.ToLower() == "male")
                 {
                     taxamt = t1.calctaxman(curr);
                 }
-                if (textBox1.Text == "female" || textBox1.Text == "FEMALE")
+                if (textBox1.Text.ToLower() == "female")
                 {
                     taxamt = t1.calctaxwoman(curr);
                 }
@@ -458,15 +457,18 @@ namespace Telmenex
 
                 double cosST = 0;
                 // final equation here
-                cosST = taamt + daamt + hraamt + currs + pff;
+                // All monthly: the month's salary, not the annual one in currs.
+                cosST = taamt + daamt + hraamt + month + pff;
                 // Convert.ToInt32 rounds to the nearest integer, with halves going to even, so
-                // 56041.58 becomes 56042.
+                // 10207.58 becomes 10208.
                 int form = Convert.ToInt32(cosST);
                 cost.Text = form.ToString();
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-                
+                // The cost is cleared, so Update asks for a new result instead of writing an old one.
+                cost.Text = "";
+                MessageBox.Show(ex.Message, "Exception");
                 // On the error path, da1 keeps the raw daily DA text, not the value times 30.
                 shname = ename.Text;
                 da1 = da.Text;
@@ -551,12 +553,11 @@ namespace Telmenex
               string blank2 = "---------------------------------------";  
                string h = "Provident Fund Deductions:  Rs." + pf1; 
               // calculation of gross pay
-               int cm = Convert.ToInt32(pay);
-               int ch = Convert.ToInt32(hra1);
-               // da1 must be a whole number here. A fractional DA total such as "3007.5" makes
-               // ToInt32 throw, while pf1 below is parsed as a double.
-               int cd = Convert.ToInt32(da1);
-               int ct = Convert.ToInt32(ta1);
+               // Parsed as doubles, so a fractional figure such as a DA total of "3007.5" counts.
+               double cm = Convert.ToDouble(pay);
+               double ch = Convert.ToDouble(hra1);
+               double cd = Convert.ToDouble(da1);
+               double ct = Convert.ToDouble(ta1);
                double gross = cm + ch + cd + ct;
                double cpf = Convert.ToDouble(pf1);
                // Only a twelfth of the annual tax is deducted. For example, 4166 + 2000 + 3000 +
@@ -589,11 +590,11 @@ namespace Telmenex
             string path = saveFileDialog1.FileName;
                   try
                   {
-                      // CreateNew throws if the file already exists. A cancelled dialog leaves
-                      // FileName empty, and the constructor throws on that too. Both cases end in
-                      // the generic message below. Only the plain Text is written, not Rtf markup,
-                      // even though the extension is .rtf.
-                      FileStream f = new FileStream(path, FileMode.CreateNew, FileAccess.ReadWrite, FileShare.ReadWrite);
+                      // An existing file, which the dialog has asked to overwrite, is replaced. A
+                      // cancelled dialog leaves FileName empty, and the constructor throws on
+                      // that, ending in the generic message below. Only the plain Text is
+                      // written, not Rtf markup, even though the extension is .rtf.
+                      FileStream f = new FileStream(path, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
                       StreamWriter text = new StreamWriter(f);
                       text.Write(richTextBox1.Text);
                       text.Close();
@@ -644,6 +645,8 @@ namespace Telmenex
                 
                 textBox1.Text = dr1[0].ToString();
                 projname.Text = dr1[1].ToString();
+                // A new employee has no result yet, so Update asks for one.
+                cost.Text = "";
                 cn1.Close();
                 cn.Close();
                 

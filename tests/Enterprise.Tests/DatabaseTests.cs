@@ -97,8 +97,10 @@ namespace Enterprise.Tests
             {
                 cmd.Parameters.AddWithValue("@eid", "E001");
                 cn.Open();
-                Assert.Equal(56042L, Convert.ToInt64(cmd.ExecuteScalar()));
+                Assert.Equal(10208L, Convert.ToInt64(cmd.ExecuteScalar()));
             }
+            Assert.Null(Fetch("E002"));
+            Assert.Equal("First Click on get result", UI.MessageOf(() => UI.Click(UI.Get<Button>(form, "button3"))));
         }
     }
 }

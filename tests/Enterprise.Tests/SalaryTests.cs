@@ -27,10 +27,10 @@ namespace Enterprise.Tests
             return UI.Get<TextBox>(form, name).Text;
         }
 
-        void GetResult(string annual, string sex)
+        void GetResult(string annual, string sex, string hra = "2000")
         {
             UI.Get<TextBox>(form, "currentsal").Text = annual;
-            UI.Get<TextBox>(form, "hra").Text = "2000";
+            UI.Get<TextBox>(form, "hra").Text = hra;
             UI.Get<TextBox>(form, "da").Text = "100";
             UI.Get<TextBox>(form, "ta").Text = "500";
             UI.Get<TextBox>(form, "textBox1").Text = sex;
@@ -41,7 +41,7 @@ namespace Enterprise.Tests
         public void GetResultComputesPayAndThePaySlipShowsGross()
         {
             GetResult("50000", "male");
-            Assert.Equal(new[] { "4166", "499.92", "541.58", "6000", "56042" },
+            Assert.Equal(new[] { "4166", "499.92", "541.58", "6000", "10208" },
                 new[] { Box("monthsal"), Box("pf"), Box("pfirm"), Box("tax"), Box("cost") });
 
             Panel slip = UI.Get<Panel>(form, "panel1");
@@ -50,6 +50,23 @@ namespace Enterprise.Tests
             Assert.Contains(" is Rs.8666.08\n", UI.Get<RichTextBox>(form, "richTextBox1").Text);
             UI.Click(UI.Get<Panel>(form, "panel2"));
             Assert.False(slip.Visible);
+        }
+
+        [Fact]
+        public void PaySlipTakesAFractionalAllowance()
+        {
+            GetResult("50000", "male", "2000.50");
+            UI.Click(UI.Get<Panel>(form, "qwe"));
+            Assert.Contains(" is Rs.8666.58\n", UI.Get<RichTextBox>(form, "richTextBox1").Text);
+        }
+
+        [Fact]
+        public void GetResultWithABadFigureSaysSoAndClearsTheCost()
+        {
+            GetResult("50000", "male");
+            UI.Get<TextBox>(form, "ta").Text = "abc";
+            Assert.NotNull(UI.MessageOf(() => UI.MouseClick(UI.Get<Panel>(form, "getresult"))));
+            Assert.Equal("", Box("cost"));
         }
 
         [Fact]
@@ -73,7 +90,7 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("50000", "female", "4000")]
-        [InlineData("50000", "Male", "0")]
+        [InlineData("50000", "Male", "6000")]
         [InlineData("20000", "MALE", "0")]
         [InlineData("20005", "male", "1")]
         public void TaxFollowsSexAndExemption(string annual, string sex, string tax)
