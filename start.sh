@@ -26,5 +26,7 @@ PORT=${PORT:-14330}
 printf 'Data Source=127.0.0.1,%s;User ID=payroll;Password=payroll' "$PORT" > 'run/C:\connect.txt'
 cd run
 mono ../stubs/TdsServer/bin/Debug/net48/TdsServer.exe "$PORT" payroll.db ../db/schema.sql &
-trap "kill $!" EXIT
+# The links outside run/ go when the program ends, so that the tests find no program there.
+trap "kill $!; rm -f '/Program Files/Messenger/msmsgs.exe' \
+    '/Documents and Settings/All Users/Start Menu/Programs/Microsoft Office/Microsoft Office Outlook 2007.lnk'" EXIT
 FONTCONFIG_FILE=$PWD/fonts.conf mono ../bin/Debug/net48/Enterprise.exe

@@ -51,7 +51,14 @@ namespace Telmenex
 				this.Hide();
 				show p3 = new show();
 				p3.Show();
+				try
+				{
 				Process Myprocess = Process.Start("....");
+				}
+				catch(Exception ex)
+					{
+					MessageBox.Show("Sorry Telmenex encountered an error: " + ex.Message, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
+					}
 				}
 
 		private void Control_Click(object sender, System.EventArgs e)
@@ -83,7 +90,14 @@ namespace Telmenex
 				this.Hide();
 				show p3 = new show();
 				p3.Show();
+				try
+				{
 				Process Myprocess = Process.Start("IEXPLORE.EXE","www.yahoo.com");
+				}
+				catch(Exception ex)
+					{
+					MessageBox.Show("Sorry Telmenex encountered an error: " + ex.Message, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
+					}
 				}
 
 		private void Messenger_Click(object sender, System.EventArgs e)
@@ -91,7 +105,14 @@ namespace Telmenex
 				this.Hide();
 				show p3 = new show();
 				p3.Show();
+				try
+				{
 				Process Myprocess = Process.Start(@"C:\Program Files\Messenger\msmsgs.exe");
+				}
+				catch(Exception ex)
+					{
+					MessageBox.Show("Sorry Telmenex encountered an error: " + ex.Message, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
+					}
 				}
 
 		private void Recycle_Click(object sender, System.EventArgs e)
@@ -99,7 +120,14 @@ namespace Telmenex
 				this.Hide();
 				show p3 = new show();
 				p3.Show();
+				try
+				{
 				Process Myprocess = Process.Start("rec.lnk");
+				}
+				catch(Exception ex)
+					{
+					MessageBox.Show("Sorry Telmenex encountered an error: " + ex.Message, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
+					}
 				}
 
 		private void Outlook_Click(object sender, System.EventArgs e)
@@ -107,7 +135,14 @@ namespace Telmenex
 				this.Hide();
 				show p3 = new show();
 				p3.Show();
+				try
+				{
 				Process Myprocess = Process.Start(@"C:\Documents and Settings\All Users\Start Menu\Programs\Microsoft Office\Microsoft Office Outlook 2007.lnk");
+				}
+				catch(Exception ex)
+					{
+					MessageBox.Show("Sorry Telmenex encountered an error: " + ex.Message, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
+					}
 
 				}
 

@@ -53,12 +53,17 @@ namespace Enterprise.Tests
             Assert.Single(UI.Shown<hguii>());
         }
 
-        [Fact]
-        public void ControlPanelWithoutItsShortcutShowsTheError()
+        [Theory]
+        [InlineData("mycom")]
+        [InlineData("Control")]
+        [InlineData("Messenger")]
+        [InlineData("Recycle")]
+        [InlineData("Outlook")]
+        public void AreaWithoutItsProgramShowsTheError(string area)
         {
             var home = new My_home();
             home.Show();
-            string message = UI.MessageOf(() => UI.Click(UI.Get<Panel>(home, "Control")));
+            string message = UI.MessageOf(() => UI.Click(UI.Get<Panel>(home, area)));
             Assert.StartsWith("Sorry Telmenex encountered an error: ", message);
             Assert.False(home.Visible);
             Assert.Single(UI.Shown<show>());
