@@ -8,8 +8,9 @@ cd "$(dirname "$0")"
 dotnet build Enterprise.csproj -nologo -v q
 dotnet build stubs/TdsServer/TdsServer.csproj -nologo -v q
 mkdir -p run
-for name in run/.... run/crt.lnk run/IEXPLORE.EXE run/rec.lnk "/Program Files/Messenger/msmsgs.exe" \
-    "/Documents and Settings/All Users/Start Menu/Programs/Microsoft Office/Microsoft Office Outlook 2007.lnk"; do
+outside=("/Program Files/Messenger/msmsgs.exe"
+    "/Documents and Settings/All Users/Start Menu/Programs/Microsoft Office/Microsoft Office Outlook 2007.lnk")
+for name in run/.... run/crt.lnk run/IEXPLORE.EXE run/rec.lnk "${outside[@]}"; do
     mkdir -p "$(dirname "$name")"
     ln -sfn "$PWD/stubs/program" "$name"
 done
@@ -27,6 +28,5 @@ printf 'Data Source=127.0.0.1,%s;User ID=payroll;Password=payroll' "$PORT" > 'ru
 cd run
 mono ../stubs/TdsServer/bin/Debug/net48/TdsServer.exe "$PORT" payroll.db ../db/schema.sql &
 # The links outside run/ go when the program ends, so that the tests find no program there.
-trap "kill $!; rm -f '/Program Files/Messenger/msmsgs.exe' \
-    '/Documents and Settings/All Users/Start Menu/Programs/Microsoft Office/Microsoft Office Outlook 2007.lnk'" EXIT
+trap "kill $!; rm -f \"\${outside[@]}\"" EXIT
 FONTCONFIG_FILE=$PWD/fonts.conf mono ../bin/Debug/net48/Enterprise.exe

@@ -440,7 +440,6 @@ namespace Telmenex
                 // monthly figure.
                 double daamt = Convert.ToDouble(da.Text)*30;                    // da
                 double hraamt = Convert.ToDouble(hra.Text);                     // hra
-                double currs = Convert.ToDouble(currentsal.Text);               // current salary
                 // This reads back the box filled a few lines above, so it must stay after
                 // pfirm.Text is set.
                 double pff = Convert.ToDouble(pfirm.Text);                      // provident fund 
@@ -457,7 +456,7 @@ namespace Telmenex
 
                 double cosST = 0;
                 // final equation here
-                // All monthly: the month's salary, not the annual one in currs.
+                // All monthly: the month's salary, not the annual one.
                 cosST = taamt + daamt + hraamt + month + pff;
                 // Convert.ToInt32 rounds to the nearest integer, with halves going to even, so
                 // 10207.58 becomes 10208.
