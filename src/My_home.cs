@@ -53,7 +53,7 @@ namespace Telmenex
 				p3.Show();
 				try
 				{
-				Process Myprocess = Process.Start("....");
+				Process.Start("....");
 				}
 				catch(Exception ex)
 					{
@@ -72,14 +72,13 @@ namespace Telmenex
 				try
 				{
 				// The relative shortcut name is resolved against the current working directory.
-				Process Myprocess = Process.Start("crt.lnk");
+				Process.Start("crt.lnk");
 
 				}
 
 				catch(Exception ex)
 					{
-					string ErrorMsg = "Sorry Telmenex encountered an error: " + ex.Message;
-					MessageBox.Show(ErrorMsg, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
+					MessageBox.Show("Sorry Telmenex encountered an error: " + ex.Message, "Telmenex Systems Error" , MessageBoxButtons.OK , MessageBoxIcon.Error);
 					}
 				
 				}
@@ -92,7 +91,7 @@ namespace Telmenex
 				p3.Show();
 				try
 				{
-				Process Myprocess = Process.Start("IEXPLORE.EXE","www.yahoo.com");
+				Process.Start("IEXPLORE.EXE","www.yahoo.com");
 				}
 				catch(Exception ex)
 					{
@@ -107,7 +106,7 @@ namespace Telmenex
 				p3.Show();
 				try
 				{
-				Process Myprocess = Process.Start(@"C:\Program Files\Messenger\msmsgs.exe");
+				Process.Start(@"C:\Program Files\Messenger\msmsgs.exe");
 				}
 				catch(Exception ex)
 					{
@@ -122,7 +121,7 @@ namespace Telmenex
 				p3.Show();
 				try
 				{
-				Process Myprocess = Process.Start("rec.lnk");
+				Process.Start("rec.lnk");
 				}
 				catch(Exception ex)
 					{
@@ -137,7 +136,7 @@ namespace Telmenex
 				p3.Show();
 				try
 				{
-				Process Myprocess = Process.Start(@"C:\Documents and Settings\All Users\Start Menu\Programs\Microsoft Office\Microsoft Office Outlook 2007.lnk");
+				Process.Start(@"C:\Documents and Settings\All Users\Start Menu\Programs\Microsoft Office\Microsoft Office Outlook 2007.lnk");
 				}
 				catch(Exception ex)
 					{

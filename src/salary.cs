@@ -412,10 +412,9 @@ namespace Telmenex
             progressBar1.Value = 0;
             timer1.Start();
             taxing t1 = new taxing();
-            salary s1 = new salary();
             try
             {
-                int curr = Convert.ToInt32(currentsal.Text.ToString());
+                int curr = Convert.ToInt32(currentsal.Text);
                 // Integer division drops the remainder, so 50000 gives 4166. PF is then 0.12 *
                 // 4166 = 499.92 and the firm's share is 0.13 * 4166 = 541.58.
                 int month = curr / 12;
@@ -440,9 +439,6 @@ namespace Telmenex
                 // monthly figure.
                 double daamt = Convert.ToDouble(da.Text)*30;                    // da
                 double hraamt = Convert.ToDouble(hra.Text);                     // hra
-                // This reads back the box filled a few lines above, so it must stay after
-                // pfirm.Text is set.
-                double pff = Convert.ToDouble(pfirm.Text);                      // provident fund 
                 shname = ename.Text;
                 da1 = daamt.ToString();
                 ta1 = ta.Text;
@@ -454,10 +450,9 @@ namespace Telmenex
                 sex = eid.Text;
                 pay = monthsal.Text;                
 
-                double cosST = 0;
                 // final equation here
                 // All monthly: the month's salary, not the annual one.
-                cosST = taamt + daamt + hraamt + month + pff;
+                double cosST = taamt + daamt + hraamt + month + frmproftotal;
                 // Convert.ToInt32 rounds to the nearest integer, with halves going to even, so
                 // 10207.58 becomes 10208.
                 int form = Convert.ToInt32(cosST);
@@ -561,7 +556,7 @@ namespace Telmenex
                double cpf = Convert.ToDouble(pf1);
                // Only a twelfth of the annual tax is deducted. For example, 4166 + 2000 + 3000 +
                // 500 - 499.92 - (6000 / 12) = 8666.08.
-               double totalcut = cpf + (taxgot/12);
+               double totalcut = cpf + taxmonth;
                gross = gross - totalcut;              
                string hol = "======================================";
                string sal = "Gross Pay At " + DateTime.Now.ToString() + " is Rs." + gross.ToString();
@@ -706,7 +701,7 @@ namespace Telmenex
             progressBar1.PerformStep();
             // With the default Step of 10 and Maximum of 100, the bar fills in ten ticks. At the
             // default 100 ms interval that takes about a second, then the bar resets.
-            if (progressBar1.Value == 100)
+            if (progressBar1.Value == progressBar1.Maximum)
             {
                 progressBar1.Value = 0;
                 timer1.Stop();
