@@ -28,7 +28,7 @@ namespace Telmenex
         private Panel getresult;
         private Label label1;
         private TextBox textBox1;
-        private Panel qwe;
+        private Panel payslip;
         private Panel panel1;
         private Panel panel2;
         private Panel save;
@@ -45,7 +45,7 @@ namespace Telmenex
         public string hra1;
         public string tax1;
         public string pf1;
-        public string sex;
+        public string eid1;
         public string pay;
         private string loc;                                    
 
@@ -87,7 +87,7 @@ namespace Telmenex
             this.getresult = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.textBox1 = new System.Windows.Forms.TextBox();
-            this.qwe = new System.Windows.Forms.Panel();
+            this.payslip = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.save = new System.Windows.Forms.Panel();
@@ -185,7 +185,7 @@ namespace Telmenex
             this.cost.Name = "cost";
             this.cost.Size = new System.Drawing.Size(147, 20);
             this.cost.TabIndex = 10;
-            this.cost.TextChanged += new System.EventHandler(this.textBox10_TextChanged);
+            this.cost.TextChanged += new System.EventHandler(this.cost_TextChanged);
             // 
             // eid
             // 
@@ -233,14 +233,14 @@ namespace Telmenex
             this.textBox1.Size = new System.Drawing.Size(54, 20);
             this.textBox1.TabIndex = 16;
             // 
-            // qwe
+            // payslip
             // 
-            this.qwe.BackColor = System.Drawing.Color.Transparent;
-            this.qwe.Location = new System.Drawing.Point(755, 767);
-            this.qwe.Name = "qwe";
-            this.qwe.Size = new System.Drawing.Size(299, 49);
-            this.qwe.TabIndex = 17;
-            this.qwe.Click += new System.EventHandler(this.qwe_Click);
+            this.payslip.BackColor = System.Drawing.Color.Transparent;
+            this.payslip.Location = new System.Drawing.Point(755, 767);
+            this.payslip.Name = "payslip";
+            this.payslip.Size = new System.Drawing.Size(299, 49);
+            this.payslip.TabIndex = 17;
+            this.payslip.Click += new System.EventHandler(this.payslip_Click);
             // 
             // panel1
             // 
@@ -335,7 +335,7 @@ namespace Telmenex
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(1152, 864);
             this.Controls.Add(this.panel1);
-            this.Controls.Add(this.qwe);
+            this.Controls.Add(this.payslip);
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.getresult);
@@ -382,7 +382,7 @@ namespace Telmenex
             loc = s1.ReadToEnd();
             s1.Close();
             fs1.Close();
-            // panel1 holds the pay slip view and stays hidden until qwe_Click shows it.
+            // panel1 holds the pay slip view and stays hidden until payslip_Click shows it.
             panel1.Hide();                                                                           
         
         }
@@ -402,7 +402,7 @@ namespace Telmenex
 
         }
 
-        private void textBox10_TextChanged(object sender, EventArgs e)
+        private void cost_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -445,18 +445,16 @@ namespace Telmenex
                 hra1 = hra.Text;
                 pf1 = pf.Text;
                 tax1 = tax.Text;
-                // The sex field holds the employee code from eid. The pay slip prints it as
-                // "Employee Code".
-                sex = eid.Text;
+                eid1 = eid.Text;
                 pay = monthsal.Text;                
 
                 // final equation here
                 // All monthly: the month's salary, not the annual one.
-                double cosST = taamt + daamt + hraamt + month + frmproftotal;
+                double costtotal = taamt + daamt + hraamt + month + frmproftotal;
                 // Convert.ToInt32 rounds to the nearest integer, with halves going to even, so
                 // 10207.58 becomes 10208.
-                int form = Convert.ToInt32(cosST);
-                cost.Text = form.ToString();
+                int rounded = Convert.ToInt32(costtotal);
+                cost.Text = rounded.ToString();
             }
             catch(Exception ex)
             {
@@ -472,7 +470,7 @@ namespace Telmenex
                     hra1 = hra.Text;
                     pf1 = pf.Text;
                     tax1 = tax.Text;
-                    sex = eid.Text;
+                    eid1 = eid.Text;
                     pay = monthsal.Text;
                 }
                 catch
@@ -492,7 +490,7 @@ namespace Telmenex
             t1.hra1 = hra.Text;
             t1.pf1 = pf.Text;
             t1.tax1 = tax.Text;
-            t1.sex = eid.Text;
+            t1.eid1 = eid.Text;
             t1.pay = monthsal.Text;
 
         }
@@ -527,7 +525,7 @@ namespace Telmenex
         }
 
 
-        private void qwe_Click(object sender, EventArgs e)
+        private void payslip_Click(object sender, EventArgs e)
         {
               panel1.Show();
               // tax1 and the other fields come only from getresult_MouseClick. Before that they
@@ -536,7 +534,7 @@ namespace Telmenex
               double taxmonth = taxgot/12;
               string heading = "Telmenex's Automatically Generated Pay Slip";
               string head = "========================================";
-              string cryme = "Employee Name: " + shname + "   Employee Code: " + sex; 
+              string employee = "Employee Name: " + shname + "   Employee Code: " + eid1; 
               string month = "Pay for this month:     Rs." + pay;
               string hra = "House Rent Allowance:   Rs." + hra1;
               string ta = "Travel Allowance:       Rs." + ta1;
@@ -545,7 +543,7 @@ namespace Telmenex
               string incometax = "******    Income Tax Details     ******";
               string tax = "Tax Deduction (Annual)      Rs." + tax1 + "\nTax Deduction (Monthly):   Rs." + taxmonth.ToString();
               string blank2 = "---------------------------------------";  
-               string h = "Provident Fund Deductions:  Rs." + pf1; 
+               string provident = "Provident Fund Deductions:  Rs." + pf1; 
               // calculation of gross pay
                // Parsed as doubles, so a fractional figure such as a DA total of "3007.5" counts.
                double cm = Convert.ToDouble(pay);
@@ -558,11 +556,11 @@ namespace Telmenex
                // 500 - 499.92 - (6000 / 12) = 8666.08.
                double totalcut = cpf + taxmonth;
                gross = gross - totalcut;              
-               string hol = "======================================";
+               string foot = "======================================";
                string sal = "Gross Pay At " + DateTime.Now.ToString() + " is Rs." + gross.ToString();
-               richTextBox1.Text = heading + "\n" + head + "\n\n" + cryme + "\n" + month + "\n" + hra + "\n" + ta + "\n" 
+               richTextBox1.Text = heading + "\n" + head + "\n\n" + employee + "\n" + month + "\n" + hra + "\n" + ta + "\n" 
                    + da + "\n" + blank + "\n\n" + incometax + "\n" + tax + "\n" + blank2 + "\n\n"
-                   + h + "\n" + hol + "\n\n\n" + sal +  "\n" + "\n|Validated|  -By Tax Module";
+                   + provident + "\n" + foot + "\n\n\n" + sal +  "\n" + "\n|Validated|  -By Tax Module";
                richTextBox1.Text = richTextBox1.Text + "\n\n\t\tDetails Ended...   - Accuracy Unbeaten.";
 
                

@@ -11,7 +11,7 @@ namespace Telmenex
         public string hra1;
         public string pf1;
         public string tax1;
-        public string sex;
+        public string eid1;
         public string pay;
     }
 }

@@ -45,7 +45,7 @@ namespace Enterprise.Tests
                 new[] { Box("monthsal"), Box("pf"), Box("pfirm"), Box("tax"), Box("cost") });
 
             Panel slip = UI.Get<Panel>(form, "panel1");
-            UI.Click(UI.Get<Panel>(form, "qwe"));
+            UI.Click(UI.Get<Panel>(form, "payslip"));
             Assert.True(slip.Visible);
             Assert.Contains(" is Rs.8666.08\n", UI.Get<RichTextBox>(form, "richTextBox1").Text);
             UI.Click(UI.Get<Panel>(form, "panel2"));
@@ -56,7 +56,7 @@ namespace Enterprise.Tests
         public void PaySlipTakesAFractionalAllowance()
         {
             GetResult("50000", "male", "2000.50");
-            UI.Click(UI.Get<Panel>(form, "qwe"));
+            UI.Click(UI.Get<Panel>(form, "payslip"));
             Assert.Contains(" is Rs.8666.58\n", UI.Get<RichTextBox>(form, "richTextBox1").Text);
         }
 
@@ -73,7 +73,7 @@ namespace Enterprise.Tests
         public void SaveWritesThePaySlip()
         {
             GetResult("50000", "male");
-            UI.Click(UI.Get<Panel>(form, "qwe"));
+            UI.Click(UI.Get<Panel>(form, "payslip"));
             var dialog = UI.Get<SaveFileDialog>(form, "saveFileDialog1");
             string path = Path.Combine(Environment.CurrentDirectory, "slip.rtf");
             string message = UI.MessageOf(() => UI.Click(UI.Get<Panel>(form, "save")), () =>
