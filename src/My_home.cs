@@ -40,7 +40,7 @@ namespace Telmenex
 		private void Exit_Click(object sender, System.EventArgs e)
 				{
 				this.Close();
-				hguii TT = new hguii();
+				menu TT = new menu();
 				TT.Show();
 				}
 

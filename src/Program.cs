@@ -13,7 +13,7 @@ namespace Telmenex
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new hguii());
+            Application.Run(new menu());
         }
     }
 }

@@ -389,7 +389,7 @@ namespace Telmenex
 
         private void button1_Click(object sender, EventArgs e)
         {
-            hguii h1 = new hguii();
+            menu h1 = new menu();
             h1.Show();
             this.Close();
         }

@@ -20,17 +20,17 @@ namespace Enterprise.Tests
         [Fact]
         public void MenuOpensEachForm()
         {
-            var menu = new hguii();
-            menu.Show();
-            UI.Click(UI.Get<Button>(menu, "button1"));
+            var main = new menu();
+            main.Show();
+            UI.Click(UI.Get<Button>(main, "button1"));
             Assert.Single(UI.Shown<salary>());
-            Assert.False(menu.Visible);
+            Assert.False(main.Visible);
 
-            menu = new hguii();
-            menu.Show();
-            UI.Click(UI.Get<Button>(menu, "button2"));
+            main = new menu();
+            main.Show();
+            UI.Click(UI.Get<Button>(main, "button2"));
             Assert.Single(UI.Shown<My_home>());
-            Assert.False(menu.Visible);
+            Assert.False(main.Visible);
         }
 
         [Fact]
@@ -50,7 +50,7 @@ namespace Enterprise.Tests
             home.Show();
             UI.Click(UI.Get<Panel>(home, "Exit"));
             Assert.True(home.IsDisposed);
-            Assert.Single(UI.Shown<hguii>());
+            Assert.Single(UI.Shown<menu>());
         }
 
         [Theory]

@@ -8,7 +8,7 @@ namespace Telmenex
     /// The menu that both forms go back to: one button opens the payroll form, the other the
     /// desktop. Closing a menu window ends the program.
     /// </summary>
-    public class hguii : Form
+    public class menu : Form
     {
         private Button button1;
         private Button button2;
@@ -58,17 +58,17 @@ namespace Telmenex
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
-            // hguii
+            // menu
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(280, 160);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
-            this.Name = "hguii";
+            this.Name = "menu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Telmenex";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.hguii_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.menu_FormClosed);
             this.ResumeLayout(false);
 
         }
@@ -76,7 +76,7 @@ namespace Telmenex
         #endregion
         private System.ComponentModel.IContainer components = null;
 
-        public hguii()
+        public menu()
         {
             InitializeComponent();
         }
@@ -95,7 +95,7 @@ namespace Telmenex
             this.Hide();
         }
 
-        private void hguii_FormClosed(object sender, FormClosedEventArgs e)
+        private void menu_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Menus that were hidden on the way would keep the program alive otherwise.
             Application.Exit();
